@@ -11,7 +11,7 @@ namespace Origin
     [ComImport]
     [Guid("C334014E-7BEE-4425-984F-15882844FB07")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface CollectionsBase
     {
         [DispId(272)]

@@ -9,7 +9,7 @@ namespace Origin
     /// </summary>
     [ComImport]
     [Guid("21FDBCA8-E8CC-4296-BA34-2EA45F9DB3CF")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface IOApplication
     {
     }

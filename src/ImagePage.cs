@@ -9,7 +9,7 @@ namespace Origin
     /// </summary>
     [ComImport]
     [Guid("F5503D44-EBE4-4383-8FAB-663C530C7F06")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface ImagePage
     {
     }

@@ -10,7 +10,7 @@ namespace Origin
     [ComImport]
     [Guid("E4CEA5C9-2AE6-47EC-8F44-380E3B4A53BE")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(( short)4160)]
+    [TypeLibType(4160)]
     public interface ImagePages : Origin.CollectionsBase
     {
         /// <summary>

@@ -12,7 +12,7 @@ namespace Origin
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("789D68BB-B2C5-47E5-9FFF-D4D528F9A465")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface DataObjectBase : OriginObject {
         
         /// <summary>
@@ -281,7 +281,7 @@ namespace Origin
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("66A5A5BD-A8B9-4E0E-9604-1A5DDF5BCE55")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface DataObjectBases : CollectionsBase {
         
         [System.Runtime.InteropServices.DispIdAttribute(0x110)]
@@ -328,7 +328,7 @@ namespace Origin
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("059E94BF-C38C-43F9-AD59-B406E4445CF7")]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface DataObject : DataObjectBase {
         
         [System.Runtime.InteropServices.DispIdAttribute(0x110)]

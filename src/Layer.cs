@@ -10,7 +10,7 @@ namespace Origin
     /// </summary>
     [ComImport]
     [Guid("0E23B7CA-6520-4E4D-8EDC-6B0443AD0D3F")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface Layer : Origin.OriginObject
     {
         [DispId(272)]

@@ -10,7 +10,7 @@ namespace Origin
     [ComImport]
     [Guid("4999C360-2B41-4097-B8D7-09E5381AB625")]
     [InterfaceType(ComInterfaceType.InterfaceIsDual)]
-    [TypeLibType(( short)4160)]
+    [TypeLibType(4160)]
     public interface Layers : Origin.CollectionsBase
     {
         /// <summary>

@@ -10,7 +10,7 @@ namespace Origin
     /// </summary>
     [ComImport]
     [Guid("D97845F8-954E-42A5-9EFC-5F21B86DBC57")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface OriginObject
     {
         [DispId(272)]

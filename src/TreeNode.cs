@@ -9,7 +9,7 @@ namespace Origin
     /// </summary>
     [ComImport]
     [Guid("0DEBAC88-2FF3-401F-BD13-8EE7864941D7")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(4160)]
     public interface TreeNode
     {
     }
