@@ -5,8 +5,8 @@ namespace Origin.Tests
     using System.Linq;
     using Xunit;
 
-    // One test a job of JOBS.md, called as the example calls: through the library's interfaces,
-    // on the stand-in for the host in stubs/.
+    // One test for each job the library offers a caller, called as the example calls: through the
+    // library's interfaces, on the stand-in for the host in stubs/.
     public class JobTests
     {
         readonly StandIn.Application app = new StandIn.Application();
